@@ -24,4 +24,44 @@ namespace BriroNix
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 100, ArraySubType = UnmanagedType.LPWStr)]
         public string[] hash;
     }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct PacoteProdutos
+    {
+        public int pacoteID;
+        public string ProdutoCodigo;
+        public string VariacaoCodigo;
+        public string SubVariacaoCodigo;
+        public int Quantidade;
+        public System.DateTime data;
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Pacote
+    {
+        public string codigoBarra;
+        public string codigoObjeto;
+        public System.DateTime dataCriacao;
+        public int pacoteID;
+        public int pedidoID;
+        public int trackingStatusID;
+        public int formaEnvioID;
+        public string observacao;
+        public System.DateTime dataEntrega;
+        public bool entregue;
+        /// <summary>
+        /// The same fixed block of 100 structs as ArrayProdutos; CriarPacote takes the used count.
+        /// </summary>
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 100, ArraySubType = UnmanagedType.Struct)]
+        public PacoteProdutos[] produtos;
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct StatusPedido
+    {
+        public int PedidoID;
+        public int StatusID;
+        public bool NotificarCliente;
+        public int TemplateEmailID;
+    }
 }

@@ -55,6 +55,7 @@ namespace BriroNix
             {
                 PacoteProdutos[x] = new BriroNix.PedidosBriroNixProd.PacoteProduto();
                 PacoteProdutos[x].PacoteID = produtos[x].pacoteID;
+                PacoteProdutos[x].PacoteIDSpecified = true;
                 PacoteProdutos[x].ProdutoCodigo = produtos[x].ProdutoCodigo;
                 PacoteProdutos[x].VariacaoCodigo = produtos[x].VariacaoCodigo;
                 PacoteProdutos[x].SubVariacaoCodigo = produtos[x].SubVariacaoCodigo;
@@ -254,16 +255,18 @@ namespace BriroNix
             pacote.CodigoObjeto = p.codigoObjeto;
             pacote.DataCriacao = p.dataCriacao;
             pacote.PacoteID = p.pacoteID;
+            pacote.PacoteIDSpecified = pacote.PacoteID.HasValue;
             pacote.PedidoCodigo = p.pedidoID;
             pacote.TrackingStatus = p.trackingStatusID;
+            pacote.TrackingStatusSpecified = true;
             pacote.FormaDeEnvio = p.formaEnvioID;
             pacote.CodigoObjeto = p.codigoObjeto;
             pacote.CodigoBarra = p.codigoBarra;
             pacote.Observacoes = p.observacao;
             pacote.DataEntrega = p.dataEntrega;
+            pacote.DataEntregaSpecified = pacote.DataEntrega.HasValue;
             pacote.Entregue = p.entregue;
-            // Unlike the product add and remove calls, this passes quantProd unchanged, so exactly
-            // quantProd products are sent.
+            // As in the product add and remove calls, exactly quantProd products are sent.
             pacote.PacoteProdutos = CriarPacoteProdutos(p.produtos, quantProd);
             BriroNix.PedidosBriroNixProd.RespostaProcessamento resp = service.CriarPacote(pacote);
             return Retorno(resp);
@@ -312,16 +315,15 @@ namespace BriroNix
         public string AdicionarProdutoPacote(ArrayProdutos aP, int quantProd, string URL, string user, string pass)
         {
             BriroNix.PedidosBriroNixProd.PedidoWS service = CriarConexao(URL, user, pass, 50000);
-            // Builds quantProd + 1 entries, so aP.produtos must hold at least quantProd + 1 items
-            // or indexing throws; for example quantProd 2 sends three products.
-            BriroNix.PedidosBriroNixProd.PacoteProduto[] p = CriarPacoteProdutos(aP.produtos, quantProd + 1);
+            // Sends the quantProd filled slots of aP.produtos.
+            BriroNix.PedidosBriroNixProd.PacoteProduto[] p = CriarPacoteProdutos(aP.produtos, quantProd);
             return Retorno(service.AdicionarProdutoPacote(p)).Trim();
         }
         public string RemoverProdutoPacote(ArrayProdutos aP, int quantProd, string URL, string user, string pass)
         {
             BriroNix.PedidosBriroNixProd.PedidoWS service = CriarConexao(URL, user, pass, 50000);
-            // Same count rule as adding: quantProd + 1 products are read from aP.produtos.
-            BriroNix.PedidosBriroNixProd.PacoteProduto[] p = CriarPacoteProdutos(aP.produtos, quantProd + 1);
+            // Same count rule as adding: quantProd products are read from aP.produtos.
+            BriroNix.PedidosBriroNixProd.PacoteProduto[] p = CriarPacoteProdutos(aP.produtos, quantProd);
             return Retorno(service.RemoverProdutoPacote(p)).Trim();
         }
         public string AtualizaFormaEntrega(int PedidoID, int FormaEntregaID, string URL, string user, string pass)
