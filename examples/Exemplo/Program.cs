@@ -9,7 +9,10 @@ namespace Exemplo
         {
             if (args.Length == 4 && args[0] == "brironix")
                 return BriroNix(args[1], args[2], args[3]);
+            if (args.Length == 7 && args[0] == "sigep")
+                return Sigep(args[1], args[2], args[3], args[4], args[5], long.Parse(args[6]));
             Console.Error.WriteLine("uso: Exemplo.exe brironix <URL base terminada em /> <usuario> <senha>");
+            Console.Error.WriteLine("     Exemplo.exe sigep <url> <usuario> <senha> <idContrato> <cartaoPostagem> <idServico>");
             return 2;
         }
 
