@@ -75,11 +75,10 @@ namespace SigepWeb
                 serializer.Serialize(tw, o);
                 return sw.ToString();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // When serialization fails, the exception text comes back in place of XML, so
-                // callers cannot tell the two apart by the return type.
-                return ex.Message;
+                // A serialization failure reaches the caller as an exception, never as the result.
+                throw;
             }
             finally
             {
@@ -153,8 +152,7 @@ namespace SigepWeb
             AtendeClienteService asw = this.CriaConexao(url);
 
             // The text values are matched against the Description attributes of the generated
-            // enums, ignoring case. Text that matches nothing becomes default(T), the first enum
-            // member, which is then sent as if it were valid.
+            // enums, ignoring case. Text that matches nothing throws ArgumentException.
             return asw.bloquearObjeto(numeroEtiqueta, idPlp, true, 
                 EnumHelper<tipoBloqueio>.FromDescription(tipoBloqueio, false), true, 
                 EnumHelper<acao>.FromDescription(acao, false), true, usuario, senha);
@@ -216,7 +214,7 @@ namespace SigepWeb
                         }
                 }
 
-                return (T)default(T);
+                throw new ArgumentException("Descrição não encontrada em " + type.Name + ": " + description, "description");
             }
 
             public static List<T> GetAllValues()

@@ -55,9 +55,9 @@ namespace SigepWeb
                 serializer.Serialize(tw, o);
                 return sw.ToString();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return ex.Message;
+                throw;
             }
             finally
             {

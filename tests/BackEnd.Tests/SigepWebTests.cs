@@ -82,6 +82,7 @@ namespace BackEnd.Tests
             string ret = sigep.bloquearObjeto(url, "SI00000002BR", plp, "extravio_corporativo", "Desbloqueado", Usuario, Senha);
 
             Assert.Equal("Objeto SI00000002BR bloqueado: EXTRAVIO_CORPORATIVO, DESBLOQUEADO", ret);
+            Assert.Throws<ArgumentException>(() => sigep.bloquearObjeto(url, "SI00000001BR", plp, "extravio_corporatvo", "Desbloqueado", Usuario, Senha));
         }
 
         [Fact]
@@ -109,7 +110,7 @@ namespace BackEnd.Tests
         {
             Assert.Equal(tipoBloqueio.EXTRAVIO_CORPORATIVO, SigepWebClass.EnumHelper<tipoBloqueio>.FromDescription("EXTRAVIO_CORPORATIVO"));
             Assert.Equal(tipoBloqueio.EXTRAVIO_CORPORATIVO, SigepWebClass.EnumHelper<tipoBloqueio>.FromDescription("extravio_corporativo", false));
-            Assert.Equal(tipoBloqueio.FRAUDE_BLOQUEIO, SigepWebClass.EnumHelper<tipoBloqueio>.FromDescription("extravio_corporativo"));
+            Assert.Throws<ArgumentException>(() => SigepWebClass.EnumHelper<tipoBloqueio>.FromDescription("extravio_corporativo"));
         }
 
         [Fact]
