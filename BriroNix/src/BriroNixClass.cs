@@ -47,28 +47,27 @@ namespace BriroNix
         }
         private BriroNix.PedidosBriroNixProd.PacoteProduto[] CriarPacoteProdutos(PacoteProdutos[] produtos, int tamanho)
         {
-            BriroNix.PedidosBriroNixProd.PacoteProduto[] PacoteProdutos = new BriroNix.PedidosBriroNixProd.PacoteProduto[tamanho];
+            BriroNix.PedidosBriroNixProd.PacoteProduto[] pacoteProdutos = new BriroNix.PedidosBriroNixProd.PacoteProduto[tamanho];
 
             // produtos must hold at least tamanho entries; a tamanho of zero yields an empty
             // array.
             for (int x = 0; x < tamanho; x++)
             {
-                PacoteProdutos[x] = new BriroNix.PedidosBriroNixProd.PacoteProduto();
-                PacoteProdutos[x].PacoteID = produtos[x].pacoteID;
-                PacoteProdutos[x].PacoteIDSpecified = true;
-                PacoteProdutos[x].ProdutoCodigo = produtos[x].ProdutoCodigo;
-                PacoteProdutos[x].VariacaoCodigo = produtos[x].VariacaoCodigo;
-                PacoteProdutos[x].SubVariacaoCodigo = produtos[x].SubVariacaoCodigo;
-                PacoteProdutos[x].Quantidade = produtos[x].Quantidade;
-                PacoteProdutos[x].Data = produtos[x].data;
+                pacoteProdutos[x] = new BriroNix.PedidosBriroNixProd.PacoteProduto();
+                pacoteProdutos[x].PacoteID = produtos[x].pacoteID;
+                pacoteProdutos[x].PacoteIDSpecified = true;
+                pacoteProdutos[x].ProdutoCodigo = produtos[x].ProdutoCodigo;
+                pacoteProdutos[x].VariacaoCodigo = produtos[x].VariacaoCodigo;
+                pacoteProdutos[x].SubVariacaoCodigo = produtos[x].SubVariacaoCodigo;
+                pacoteProdutos[x].Quantidade = produtos[x].Quantidade;
+                pacoteProdutos[x].Data = produtos[x].data;
             }
 
-            return PacoteProdutos;
+            return pacoteProdutos;
         }
         private string Retorno(BriroNix.PedidosBriroNixProd.RespostaProcessamento resp)
         {
-            string status = "";
-            status = "Mensagem: " + resp.Mensagem + "\nStatus: " + resp.Status;
+            string status = "Mensagem: " + resp.Mensagem + "\nStatus: " + resp.Status;
             // Logs message and status and the error lines separately; within one millisecond both
             // land in the same file because AppendAllText appends.
             LogarStr(status);
@@ -112,12 +111,12 @@ namespace BriroNix
             }
             else if ((erros = resposta.Erros) != null)
             {
-                string resposta1 = "ERRO: ";
+                string respostaErro = "ERRO: ";
                 for (int i = 0; i < erros.Length; i++)
                 {
-                    resposta1 += erros[i].CodigoErro + "-" + erros[i].Mensagem;
+                    respostaErro += erros[i].CodigoErro + "-" + erros[i].Mensagem;
                 }
-                return LogarStr(resposta1);
+                return LogarStr(respostaErro);
             }
             // Returned when the reply has neither a result nor an error list.
             return "";
@@ -130,23 +129,23 @@ namespace BriroNix
             BriroNix.PedidosBriroNixProd.RespostaProcessamentoErro[] erros;
             if ((retorno = (System.Xml.XmlNode[])resposta.Resultado) != null)
             {
-                string cliente = "";
+                string pedidos = "";
                 // Same offset as the client list: the first two nodes of Resultado are left out of
                 // the returned text.
                 for (int i = 2; i < retorno.Length; i++)
                 {
-                    cliente = cliente + retorno[i].OuterXml;
+                    pedidos = pedidos + retorno[i].OuterXml;
                 }
-                return LogarStr(cliente);
+                return LogarStr(pedidos);
             }
             else if ((erros = resposta.Erros) != null)
             {
-                string resposta1 = "ERRO: ";
+                string respostaErro = "ERRO: ";
                 for (int i = 0; i < erros.Length; i++)
                 {
-                    resposta1 += erros[i].CodigoErro + "-" + erros[i].Mensagem;
+                    respostaErro += erros[i].CodigoErro + "-" + erros[i].Mensagem;
                 }
-                return LogarStr(resposta1);
+                return LogarStr(respostaErro);
             }
             return "";
         }
@@ -177,7 +176,7 @@ namespace BriroNix
                 else
                     return false;
             }
-            catch (Exception x)
+            catch (Exception)
             {
                 return false;
             }
@@ -200,7 +199,7 @@ namespace BriroNix
                 else
                     return false;
             }
-            catch (Exception x)
+            catch (Exception)
             {
                 return false;
             }
@@ -218,7 +217,7 @@ namespace BriroNix
                 else
                     return false;
             }
-            catch (Exception x)
+            catch (Exception)
             {
                 return false;
             }
@@ -234,7 +233,7 @@ namespace BriroNix
                 else
                     return false;
             }
-            catch (Exception x)
+            catch (Exception)
             {
                 return false;
             }
@@ -260,8 +259,6 @@ namespace BriroNix
             pacote.TrackingStatus = p.trackingStatusID;
             pacote.TrackingStatusSpecified = true;
             pacote.FormaDeEnvio = p.formaEnvioID;
-            pacote.CodigoObjeto = p.codigoObjeto;
-            pacote.CodigoBarra = p.codigoBarra;
             pacote.Observacoes = p.observacao;
             pacote.DataEntrega = p.dataEntrega;
             pacote.DataEntregaSpecified = pacote.DataEntrega.HasValue;
@@ -275,31 +272,30 @@ namespace BriroNix
         {
             BriroNix.PedidosBriroNixProd.PedidoWS service = CriarConexao(URL, user, pass, 50000);
             
-            BriroNix.PedidosBriroNixProd.StatusPedido sp1 = new BriroNix.PedidosBriroNixProd.StatusPedido();
-            sp1.PedidoID = sp.PedidoID;
-            sp1.StatusID = sp.StatusID;
-            sp1.NotificarCliente = sp.NotificarCliente;
-            sp1.TemplateEmailID = sp.TemplateEmailID.ToString();
-            sp1.NotaFiscalNumero = NotaFiscalNumero;
-            sp1.NotaFiscalSerie = NotaFiscalSerie;
-            sp1.NotaFiscalChave = NotaFiscalChave;
-            sp1.NotaFiscalLink = NotaFiscalLink;
-            sp1.NotaFiscalData = NotaFiscalData;
+            BriroNix.PedidosBriroNixProd.StatusPedido statusPedido = new BriroNix.PedidosBriroNixProd.StatusPedido();
+            statusPedido.PedidoID = sp.PedidoID;
+            statusPedido.StatusID = sp.StatusID;
+            statusPedido.NotificarCliente = sp.NotificarCliente;
+            statusPedido.TemplateEmailID = sp.TemplateEmailID.ToString();
+            statusPedido.NotaFiscalNumero = NotaFiscalNumero;
+            statusPedido.NotaFiscalSerie = NotaFiscalSerie;
+            statusPedido.NotaFiscalChave = NotaFiscalChave;
+            statusPedido.NotaFiscalLink = NotaFiscalLink;
+            statusPedido.NotaFiscalData = NotaFiscalData;
             // Tells the SOAP serializer to send the date; NotaFiscalData is assigned from a
             // non-nullable DateTime, so this is always true here and an unset date is sent as
             // DateTime.MinValue.
-            sp1.NotaFiscalDataSpecified = sp1.NotaFiscalData.HasValue;
-            sp1.NumeroObjeto = Objeto;
-            sp1.DataEnvio = DataEnvio;
+            statusPedido.NotaFiscalDataSpecified = statusPedido.NotaFiscalData.HasValue;
+            statusPedido.NumeroObjeto = Objeto;
+            statusPedido.DataEnvio = DataEnvio;
             // Same as the invoice date: DataEnvio is always marked as specified.
-            sp1.DataEnvioSpecified = sp1.DataEnvio.HasValue;
-            sp1.NotaFiscalXml = NotaFiscalXML;
+            statusPedido.DataEnvioSpecified = statusPedido.DataEnvio.HasValue;
+            statusPedido.NotaFiscalXml = NotaFiscalXML;
             // Only the service call is guarded; failures are returned as text starting with "Erro:
             // " instead of being thrown to the COM caller.
             try
             {
-                string ret = Retorno(service.AtualizarStatusPedido(sp1));
-                return ret;
+                return Retorno(service.AtualizarStatusPedido(statusPedido));
             }
             catch (Exception e)
             {
