@@ -13,7 +13,7 @@ using System.Net.Security;
 namespace SigepWeb
 {
     [ClassInterface(ClassInterfaceType.None)]
-   /// classe para ser usado em proguns em COM 
+   /// classe para ser usado em programas em COM 
     public class SigepWebClass : ISigepWeb
     {
 
@@ -75,11 +75,6 @@ namespace SigepWeb
                 serializer.Serialize(tw, o);
                 return sw.ToString();
             }
-            catch (Exception)
-            {
-                // A serialization failure reaches the caller as an exception, never as the result.
-                throw;
-            }
             finally
             {
                 // The StringWriter is closed before the XmlTextWriter, which is then closed over
@@ -105,11 +100,7 @@ namespace SigepWeb
             //retornando do tipo clienteERP
             clienteERP objeto = asw.buscaCliente(idContrato, idCartaoPostagem, usuario, senha);
 
-            // This string is overwritten on the next line, but reading objeto.cnpj still throws if
-            // the service returned null.
-            string s = "Cnpj: " + objeto.cnpj;
-            s = this.GetXMLFromObject(objeto);
-            return s;
+            return this.GetXMLFromObject(objeto);
         }
 
         public virtual int fechaPlpVariosServicos(string url,string xml, int idPlpCliente, string cartaoPostagem, string listaEtiquetas, string usuario, string senha)

@@ -55,10 +55,6 @@ namespace SigepWeb
                 serializer.Serialize(tw, o);
                 return sw.ToString();
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 sw.Close();
@@ -73,11 +69,7 @@ namespace SigepWeb
             //retornando do tipo clienteERP
             clienteERP objeto = asw.buscaCliente(idContrato, idCartaoPostagem, usuario, senha);
 
-            // The same rule as the base applies: this throws if buscaCliente returns null, even
-            // though s is replaced immediately afterwards.
-            string s= "Cnpj: " + objeto.cnpj;
-            s = this.GetXMLFromObject(objeto);
-            return s;
+            return this.GetXMLFromObject(objeto);
         }
 
         public override int fechaPlpVariosServicos(string url, string xml, int idPlpCliente, string cartaoPostagem, string listaEtiquetas, string usuario, string senha)
